@@ -37,8 +37,13 @@ public partial struct iPhoneTouchEx
 
 	public iPhoneTouchPhase phase
 	{
+		get
+		{
+			return this._enumPhase;
+		} // end of get
 		set
 		{
+			this._enumPhase = value;
 			this.canceled = false;
 		} // end of set
 	} // end of phase
