@@ -50,7 +50,6 @@ public struct SFieldCellData
 	} // end of indexer
 
 	/// <summary>
-	/// The name ties this to the edge weights set through the indexer.
 	/// Sets the smallest weight that is not 0, or 0 where every weight is 0.
 	/// </summary>
 	void recomputeMinNonzeroEdgeWeight()
